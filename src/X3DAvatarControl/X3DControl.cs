@@ -22,6 +22,8 @@ namespace X3DAvatarControl
             {
                 _oculusRemoteAvatarDataCenter = OculusRemoteAvatarDataCenter.Instance;
             }
+
+            finish?.Invoke(true);
         }
 
         public string Vision => "v1.0.0";
