@@ -28,7 +28,7 @@ namespace X3DAvatarControl
 
         public string Vision => "v1.0.0";
 
-        public string AvatarDataType => "X3D";
+        public string AvatarDataType => Const.X3D;
 
         public string UpdateData()
         {
